@@ -194,6 +194,26 @@ namespace tests
         }
 
         [Fact]
+        public void AbsentTextOptionsDeleteTheirValueAndLaterSettingsAreStillWritten()
+        {
+            using (RegistryKey config = Registry.CurrentUser.CreateSubKey(Config))
+            {
+                config.SetValue("language", "old");
+            }
+            installer.Installer setup = Setup(new[] { "docking", "left" });
+            foreach (string name in new[] { "appname", "apppath", "appparams", "lang" })
+            {
+                setup.Context.Parameters.Remove(name);
+            }
+
+            setup.Install(new Hashtable());
+            setup.Commit(new Hashtable());
+
+            Assert.Equal(1, Value(Registry.CurrentUser, Config, "docking"));
+            Assert.Null(Value(Registry.CurrentUser, Config, "language"));
+        }
+
+        [Fact]
         public void AutostartOtherThanTrueRemovesTheRunValue()
         {
             using (RegistryKey run = Registry.CurrentUser.CreateSubKey(Run))

@@ -85,6 +85,11 @@ namespace installer
                         this.WriteProtocolHandler(localMachineClasses, handler);
                     }
                 }
+                currentUserClasses.Close();
+                if (allUsers)
+                {
+                    localMachineClasses.Close();
+                }
             }
             catch (Exception)
             {
@@ -268,9 +273,9 @@ namespace installer
                     {
                         configKey.DeleteValue("autoAppearOffline", false);
                     }
-                    // Only the empty string deletes here, so a value of only spaces is stored as
-                    // given, unlike url, url2 and videoproxy.
-                    if (Context.Parameters["appname"] != "")
+                    // Only a missing or empty value deletes here, so a value of only spaces is
+                    // stored as given, unlike url, url2 and videoproxy.
+                    if (!String.IsNullOrEmpty(Context.Parameters["appname"]))
                     {
                         configKey.SetValue("ExternalApplicationName", Context.Parameters["appname"]);
                     }
@@ -278,7 +283,7 @@ namespace installer
                     {
                         configKey.DeleteValue("ExternalApplicationName", false);
                     }
-                    if (Context.Parameters["apppath"] != "")
+                    if (!String.IsNullOrEmpty(Context.Parameters["apppath"]))
                     {
                         configKey.SetValue("ExternalApplicationPath", Context.Parameters["apppath"]);
                     }
@@ -286,7 +291,7 @@ namespace installer
                     {
                         configKey.DeleteValue("ExternalApplicationPath", false);
                     }
-                    if (Context.Parameters["appparams"] != "")
+                    if (!String.IsNullOrEmpty(Context.Parameters["appparams"]))
                     {
                         configKey.SetValue("ExternalApplicationParameters", Context.Parameters["appparams"]);
                     }
@@ -447,7 +452,7 @@ namespace installer
                     {
                         configKey.DeleteValue("soundsEnabled", false);
                     }
-                    if (Context.Parameters["lang"] != "")
+                    if (!String.IsNullOrEmpty(Context.Parameters["lang"]))
                     {
                         configKey.SetValue("language", Context.Parameters["lang"]);
                     }
@@ -687,14 +692,16 @@ namespace installer
             }
             try
             {
-                System.Diagnostics.Process process = System.Diagnostics.Process.Start(regasm, parameters);
-                process.WaitForExit();
-                // A nonzero exit code fails the install but is ignored on uninstall.
-                if (process.ExitCode != 0)
+                using (System.Diagnostics.Process process = System.Diagnostics.Process.Start(regasm, parameters))
                 {
-                    if (register)
+                    process.WaitForExit();
+                    // A nonzero exit code fails the install but is ignored on uninstall.
+                    if (process.ExitCode != 0)
                     {
-                        throw new Exception("Couldn't un-/register tlb file with reg asm '" + regasm + "'\r\n'" + parameters);
+                        if (register)
+                        {
+                            throw new Exception("Couldn't un-/register tlb file with reg asm '" + regasm + "'\r\n'" + parameters);
+                        }
                     }
                 }
                 // The exported type library is deleted only after unregistering, since regasm has
