@@ -64,7 +64,15 @@ namespace tests
             setup.Context.Parameters["targetdir"] = targetdir + "/";
             for (int i = 0; i < pairs.Length; i += 2)
             {
-                setup.Context.Parameters[pairs[i]] = pairs[i + 1];
+                // A null value leaves the parameter out, as when an option is not passed at all.
+                if (pairs[i + 1] == null)
+                {
+                    setup.Context.Parameters.Remove(pairs[i]);
+                }
+                else
+                {
+                    setup.Context.Parameters[pairs[i]] = pairs[i + 1];
+                }
             }
             return setup;
         }
@@ -200,14 +208,8 @@ namespace tests
             {
                 config.SetValue("language", "old");
             }
-            installer.Installer setup = Setup(new[] { "docking", "left" });
-            foreach (string name in new[] { "appname", "apppath", "appparams", "lang" })
-            {
-                setup.Context.Parameters.Remove(name);
-            }
 
-            setup.Install(new Hashtable());
-            setup.Commit(new Hashtable());
+            Install("docking", "left", "appname", null, "apppath", null, "appparams", null, "lang", null);
 
             Assert.Equal(1, Value(Registry.CurrentUser, Config, "docking"));
             Assert.Null(Value(Registry.CurrentUser, Config, "language"));
