@@ -58,8 +58,7 @@ namespace installer
         private bool AllUsers()
         {
             // Only the exact value "1" selects an all-users install. A missing key means per-user.
-            bool allUsers = Context.Parameters.ContainsKey("allusers") && Context.Parameters["allusers"] == "1";
-            return allUsers;
+            return Context.Parameters.ContainsKey("allusers") && Context.Parameters["allusers"] == "1";
         }
 
         private void WriteProtocolHandlers()
@@ -551,7 +550,7 @@ namespace installer
         }
         private void DeleteConfig()
         {
-            bool allUsers = Context.Parameters.ContainsKey("allusers") && Context.Parameters["allusers"] == "1";
+            bool allUsers = this.AllUsers();
             RegistryKey rootKey = ((allUsers) ? Registry.LocalMachine : Registry.CurrentUser);
             try
             {
@@ -655,7 +654,7 @@ namespace installer
         {
             // An all-users install or uninstall needs administrator rights. The exception here
             // stops registration before regasm runs.
-            if (Context.Parameters.ContainsKey("allusers") && Context.Parameters["allusers"] == "1")
+            if (this.AllUsers())
             {
                 System.AppDomain.CurrentDomain.SetPrincipalPolicy(System.Security.Principal.PrincipalPolicy.WindowsPrincipal);
 
