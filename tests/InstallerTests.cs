@@ -90,6 +90,14 @@ namespace tests
             Setup(pairs).Uninstall(new Hashtable());
         }
 
+        static void SetOld(RegistryKey root, string key, string name)
+        {
+            using (RegistryKey created = root.CreateSubKey(key))
+            {
+                created.SetValue(name, "old");
+            }
+        }
+
         static object Value(RegistryKey root, string key, string name)
         {
             using (RegistryKey found = root.OpenSubKey(key))
@@ -121,10 +129,7 @@ namespace tests
         [Fact]
         public void AllUsersInstallWritesMachineWideAndRemovesEachUsersAutostart()
         {
-            using (RegistryKey run = Registry.Users.CreateSubKey(UserHive + "\\" + Run))
-            {
-                run.SetValue("pelvovo myPBX", "old");
-            }
+            SetOld(Registry.Users, UserHive + "\\" + Run, "pelvovo myPBX");
 
             Install("allusers", "1", "autostart", "true", "trace", "true");
 
@@ -191,10 +196,7 @@ namespace tests
         [InlineData("appname", "   ", "ExternalApplicationName", "")]
         public void SettingReplacesTheOldValueByItsRule(string parameter, string given, string name, object expected)
         {
-            using (RegistryKey config = Registry.CurrentUser.CreateSubKey(Config))
-            {
-                config.SetValue(name, "old");
-            }
+            SetOld(Registry.CurrentUser, Config, name);
 
             Install(parameter, given);
 
@@ -204,10 +206,7 @@ namespace tests
         [Fact]
         public void AbsentTextOptionsDeleteTheirValueAndLaterSettingsAreStillWritten()
         {
-            using (RegistryKey config = Registry.CurrentUser.CreateSubKey(Config))
-            {
-                config.SetValue("language", "old");
-            }
+            SetOld(Registry.CurrentUser, Config, "language");
 
             Install("docking", "left", "appname", null, "apppath", null, "appparams", null, "lang", null);
 
@@ -218,10 +217,7 @@ namespace tests
         [Fact]
         public void AutostartOtherThanTrueRemovesTheRunValue()
         {
-            using (RegistryKey run = Registry.CurrentUser.CreateSubKey(Run))
-            {
-                run.SetValue("pelvovo myPBX", "old");
-            }
+            SetOld(Registry.CurrentUser, Run, "pelvovo myPBX");
 
             Install("autostart", "yes");
 
